@@ -14,7 +14,7 @@ public class GameController : MonoBehaviour
     /// Found on this same GameObject in Awake. Ads are shown and destroyed through it only when
     /// random_Show_Ads passed the threshold.
     /// </summary>
-    private Show_Inter_Ads show_In_Ads; //CONTORL ADS 
+    private Show_Menu_Ads show_In_Ads; //CONTORL ADS 
 
     //WIN LOSE CONTROL  
     public GameObject win_Lose_Panel;
@@ -151,7 +151,7 @@ public class GameController : MonoBehaviour
         Time.timeScale = 1;
 
         audi = GetComponent<AudioSource>(); //BACKGROUND MUSIC WHEN LOSE OR WIN     
-        show_In_Ads = GetComponent<Show_Inter_Ads>(); //CONTORL ADS 
+        show_In_Ads = GetComponent<Show_Menu_Ads>(); //CONTORL ADS 
 
         //PLAYER CONTROLLER 
         player_Object = GameObject.FindGameObjectWithTag("Player");                          
@@ -440,7 +440,7 @@ public class GameController : MonoBehaviour
     }    
 
     /// <summary>
-    /// Thin wrapper so the ad call site stays in one place. Throws if Show_Inter_Ads is not on this
+    /// Thin wrapper so the ad call site stays in one place. Throws if Show_Menu_Ads is not on this
     /// GameObject.
     /// </summary>
     void Add_Show_Ads() {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.Purchasing;
 
 /// <summary>
 /// Drives the player's fighter. Many public methods here are called as animation events, so the
