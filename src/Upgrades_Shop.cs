@@ -2168,7 +2168,7 @@ public class Upgrades_Shop : MonoBehaviour {
 
 	public void Buy_2_Dollar()
 	{
-		dollar_Buoght = dollar_Buoght + 3;
+		dollar_Buoght = dollar_Buoght + 2;
 		Resert_Got_Cheap ();
 		PlayerPrefs.SetInt ("TOTAL_DOLLA", dollar_Buoght);
 		PlayerPrefs.Save ();
