@@ -1,3 +1,4 @@
+// Stand-in for the game's scene files and prefabs, which are not here: see the class below.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -166,6 +167,7 @@ public static class Scenes
     {
         // Built with the scene, so that no prefab's Awake runs: only a clone's does.
         Prefabs();
+        holds.Clear();
         int character = PlayerPrefs.GetInt("CHARACTER_SELECT");
         GameObject camera = Obj("Main Camera", null, "MainCamera");
         camera.transform.position = new Vector3(0, 0, -10);

@@ -19,14 +19,22 @@ public class BattleTests : GameTest
     }
 
     [Fact]
-    public void The_player_moves_and_dashes()
+    public void The_player_moves_dashes_and_stands_still_to_defend()
     {
         Battle(1);
         Assert.True(Play.Hold("Move_Right", 0.5f));
         Assert.Equal(-2.5f, PlayerX, 1);
         Tap("Dash_Player");
-        Play.Wait(0.3f);
-        Assert.True(PlayerX > 5);
+        Play.Wait(0.4f);
+        float x = PlayerX;
+        Assert.True(x > 5);
+
+        Tap("Defen_Player");
+        Play.Hold("Move_Left", 0.2f);
+        Assert.Equal(x, PlayerX);
+        Play.Wait(0.5f);
+        Play.Hold("Move_Left", 0.2f);
+        Assert.True(PlayerX < x);
     }
 
     [Fact]
