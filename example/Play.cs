@@ -70,7 +70,7 @@ public static class Play
     public static string Show()
     {
         StringBuilder show = new StringBuilder($"== {SceneManager.GetActiveScene().name} (time x{Time.timeScale}) ==\n");
-        foreach (GameObject o in Engine.Objects.Where(Visible))
+        foreach (GameObject o in Engine.Objects.Where(Engine.Shown))
         {
             Button button = o.GetComponent<Button>();
             Text text = o.GetComponent<Text>();
@@ -93,18 +93,5 @@ public static class Play
             }
         }
         return show.ToString();
-    }
-
-    private static bool Visible(GameObject o)
-    {
-        for (Transform t = o.transform; t != null; t = t.parent)
-        {
-            Canvas canvas = t.GetComponent<Canvas>();
-            if (canvas != null && !canvas.enabled)
-            {
-                return false;
-            }
-        }
-        return o.activeInHierarchy;
     }
 }

@@ -67,14 +67,16 @@ namespace UnityEngine
             SceneManager.ApplyPending();
         }
 
-        /// <summary>A touch can reach a button only while it is enabled, its object and parents are active and no canvas above it is disabled.</summary>
+        /// <summary>A touch can reach a button only while it is enabled and shown.</summary>
         public static bool CanTap(Button button)
         {
-            if (!button.enabled || !button.gameObject.activeInHierarchy)
-            {
-                return false;
-            }
-            for (Transform t = button.transform; t != null; t = t.parent)
+            return button.enabled && Shown(button.gameObject);
+        }
+
+        /// <summary>Shown: the object and its parents are active and no canvas above it is disabled.</summary>
+        public static bool Shown(GameObject o)
+        {
+            for (Transform t = o.transform; t != null; t = t.parent)
             {
                 Canvas canvas = t.GetComponent<Canvas>();
                 if (canvas != null && !canvas.enabled)
@@ -82,7 +84,7 @@ namespace UnityEngine
                     return false;
                 }
             }
-            return true;
+            return o.activeInHierarchy;
         }
 
         /// <summary>A touch on the button: its onClick runs when it can be tapped.</summary>
@@ -270,10 +272,11 @@ namespace UnityEngine
             {
                 return false;
             }
-            object[] all = new object[method.GetParameters().Length];
+            ParameterInfo[] parameters = method.GetParameters();
+            object[] all = new object[parameters.Length];
             for (int i = 0; i < all.Length; i++)
             {
-                all[i] = i < args.Length ? args[i] : method.GetParameters()[i].DefaultValue;
+                all[i] = i < args.Length ? args[i] : parameters[i].DefaultValue;
             }
             try
             {
