@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Shows the ball total in its Text. The total is static, so the video reward and the
+/// Shows the ball total in its Text. The total is static, so the shop, the video reward and the
 /// ball-earning game add to the one count.
 /// </summary>
 public class Buy_Ball_Text : MonoBehaviour

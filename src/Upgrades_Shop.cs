@@ -81,7 +81,8 @@ public class Upgrades_Shop : MonoBehaviour {
 	private int[] need_DP_Value;
 
 	public Text total_Ball;
-	private int total_Ball_Value;
+	// The one ball count of the Menu, which the video reward adds to as well.
+	private int total_Ball_Value { get { return Buy_Ball_Text.total_Ball; } set { Buy_Ball_Text.total_Ball = value; } }
 	public Text total_Point;
 	private int total_Point_Value;
 	public Text total_DP;
@@ -492,6 +493,17 @@ public class Upgrades_Shop : MonoBehaviour {
 	{
 		switch(current_Skill_1_Level)
 		{
+		case 0:
+			need_Ball_Text [0].text = "-0";
+			need_Ball_Value [0] = 0;
+			Skill_1_Image [0].sprite = starts_Sprite [1];
+			Skill_1_Image [1].sprite = starts_Sprite [1];
+			Skill_1_Image [2].sprite = starts_Sprite [1];
+			Skill_1_Image [3].sprite = starts_Sprite [1];
+			Skill_1_Image [4].sprite = starts_Sprite [1];
+			Skill_1_Image [5].sprite = starts_Sprite [1];
+			break;
+
 		case 1:
 			need_Ball_Text [0].text = "-1000";
 			need_Ball_Value [0] = 1000;
@@ -739,6 +751,17 @@ public class Upgrades_Shop : MonoBehaviour {
 	{
 		switch(current_Combo_Level)
 		{
+		case 0:
+			need_Point_Text.text = "-0";
+			need_Point_Value [3] = 0;
+			Combo_Image [0].sprite = starts_Sprite [1];
+			Combo_Image [1].sprite = starts_Sprite [1];
+			Combo_Image [2].sprite = starts_Sprite [1];
+			Combo_Image [3].sprite = starts_Sprite [1];
+			Combo_Image [4].sprite = starts_Sprite [1];
+			Combo_Image [5].sprite = starts_Sprite [1];
+			break;
+
 		case 1:
 			need_Point_Text.text = "-50";
 			need_Point_Value [3] = 50;

@@ -87,7 +87,7 @@ public class MenuTests : GameTest
     [Fact]
     public void Balls_raise_skills()
     {
-        Start(("GOK_UNLOCK", 1), ("CHARACTER_SELECT", 1), ("TOTAL_BALL", 1500));
+        Start(("GOK_UNLOCK", 1), ("CHARACTER_SELECT", 1), ("TOTAL_BALL", 1500), ("VETA_UNLOCK", 1), ("VEGITA_SKILL_1", 3), ("VEGITA_COMBO", 6));
         Tap("Open_Upgrades_Character", "Add_Skill_Object", "Skill_2");
         Assert.Equal(1, Pref("GOKU_SKILL_2"));
         Assert.Equal("-2000", TextOf("need_Ball_Text_1"));
@@ -95,6 +95,12 @@ public class MenuTests : GameTest
 
         Tap("Skill_3");
         Assert.Equal(1, Pref("GOKU_SKILL_3"));
+        Assert.Equal(0, Pref("TOTAL_BALL"));
+
+        // The first skill 1 and combo levels keep their own price after another character's.
+        Tap("Add_Vegita_Abbility", "Add_Goku_Abbility", "Skill_1", "Add_Stats_Object", "Com_Bo");
+        Assert.Equal(1, Pref("GOKU_SKILL_1"));
+        Assert.Equal(1, Pref("GOKU_COMBO"));
         Assert.Equal(0, Pref("TOTAL_BALL"));
     }
 
@@ -214,6 +220,11 @@ public class MenuTests : GameTest
         Assert.False(Tappable("ShowAd"));
         Play.Wait(0.1f);
         Assert.Equal("600", TextOf("Buy_Ball_Text"));
+
+        // The reward and the shop keep one count: neither writes over the other.
+        Start(("TOTAL_BALL", 100));
+        Tap("Like_1500_Balls", "ShowAd", "Open_Shop_Game", "Buy_20_Points");
+        Assert.Equal(1100, Pref("TOTAL_BALL"));
     }
 
     [Fact]
