@@ -1205,8 +1205,7 @@ public class PlayerController : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Has no is_Player_Begin check, unlike the other actions. isSkill stays set until EndSkill
-	/// runs from the clip.
+	/// isSkill stays set until EndSkill runs from the clip.
 	/// </summary>
 	public	void Defen_Player(){
 		//Seft
@@ -1215,6 +1214,10 @@ public class PlayerController : MonoBehaviour {
 		}
 		//Seft
 		if (is_Player_Death) {
+			return;
+		}
+		//Seft
+		if (!is_Player_Begin) {
 			return;
 		}
 		//Seft
@@ -2160,7 +2163,8 @@ public class PlayerController : MonoBehaviour {
 
 
 	/// <summary>
-	/// Restores the position saved when the combo began and releases the input and cooldown lock.
+	/// Restores the position saved when the combo began and releases the input and cooldown lock,
+	/// unless the combo ended the fight.
 	/// </summary>
 	public	void EndCombo(){
 		ani.SetTrigger ("End_Combo");
@@ -2168,7 +2172,7 @@ public class PlayerController : MonoBehaviour {
 		isSkill = false;
 		//
 		is_Combo_Active = false;
-		gameControll.isLost_Win = false;
+		gameControll.isLost_Win = gameControll.win_Lose_Panel.activeSelf;
 
 	}
 
@@ -2262,7 +2266,7 @@ public class PlayerController : MonoBehaviour {
 		audi.Stop ();
 		audi.Play ();	
 		//
-		gameControll.isLost_Win = false;
+		gameControll.isLost_Win = gameControll.win_Lose_Panel.activeSelf;
 	}
 	//
 	public	void Add_Idle_New_Saiyan(){
@@ -2275,6 +2279,6 @@ public class PlayerController : MonoBehaviour {
 		//
 		camera_Shaker.End_Camera_Shaker ();
 		//
-		gameControll.isLost_Win = false;
+		gameControll.isLost_Win = gameControll.win_Lose_Panel.activeSelf;
 	}
 }

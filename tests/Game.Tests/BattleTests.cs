@@ -21,7 +21,12 @@ public class BattleTests : GameTest
     [Fact]
     public void The_player_moves_dashes_and_stands_still_to_defend()
     {
-        Battle(1);
+        Start(("CHARACTER_SELECT", 1), ("LEVELS", 1));
+        Tap("Open_Play_Game", "Load_Level_Game", "Level_1");
+        // A defence during the entry is refused, as every other move is, and the entry ends.
+        Play.Wait(0.3f);
+        Tap("Defen_Player");
+        Play.Wait(0.8f);
         Assert.True(Play.Hold("Move_Right", 0.5f));
         Assert.Equal(-2.5f, PlayerX, 1);
         Tap("Dash_Player");
@@ -212,6 +217,17 @@ public class BattleTests : GameTest
         Tap("PauseGame");
         Assert.Equal(1f, Time.timeScale);
         Assert.False(Tappable("ResumeGame"));
+
+        // A special combo that ends the fight keeps the fight locked when it ends.
+        Battle(1, ("GOKU_DAME", 200));
+        Random.InitState(1);
+        Play.Wait(9);
+        WaitUntil(() => Play.Tap("Add_Spect_Combo_Player_Boss") && Player.is_Combo_Active, 20);
+        WaitUntil(() => !Player.is_Combo_Active, 4);
+        Tap("PauseGame");
+        Assert.False(Tappable("ResumeGame"));
+        Play.Wait(1);
+        Assert.Equal(2, Pref("LEVELS"));
     }
 
     [Fact]
