@@ -75,12 +75,13 @@ public class Boss_Controller : MonoBehaviour
     }
 
     /// <summary>
-    /// The one table of hit strengths: how many times the player's damage a hit of type a deals.
-    /// 0 combo touch, 3 attack, 4 fourth attack, 5 skill 1, 6 skill 2, 7 skill 3, 8 special combo.
+    /// The one table of hit strengths: how many times the player's damage a hit of hit_Type
+    /// deals. 0 combo touch, 3 attack, 4 fourth attack, 5 skill 1, 6 skill 2, 7 skill 3, 8 special
+    /// combo.
     /// </summary>
-    private float Dame_Factor(int a)
+    private float Dame_Factor(int hit_Type)
     {
-        switch (a)
+        switch (hit_Type)
         {
             case 4:
                 return 1.5f;
@@ -98,17 +99,17 @@ public class Boss_Controller : MonoBehaviour
     }
 
     /// <summary>
-    /// A hit of type a takes the player's damage times its factor off the boss's health. At 0 the
-    /// boss dies, once, and ends the fight as a win.
+    /// A hit of hit_Type takes the player's damage times its factor off the boss's health. At 0
+    /// the boss dies, once, and ends the fight as a win.
     /// </summary>
-    public void Add_Dame_Player_Hit_Boss(int a)
+    public void Add_Dame_Player_Hit_Boss(int hit_Type)
     {
         if (is_Boss_Death)
         {
             return;
         }
 
-        current_Boss_Health = current_Boss_Health - (int)(PlayerController.current_Dame_Player * Dame_Factor(a));
+        current_Boss_Health = current_Boss_Health - (int)(PlayerController.current_Dame_Player * Dame_Factor(hit_Type));
         if (current_Boss_Health <= 0)
         {
             current_Boss_Health = 0;
@@ -183,8 +184,8 @@ public class Boss_Controller : MonoBehaviour
         {
             time_Attack = 0;
             // 3 - boss attack 1 ; 4 - boss attack 2
-            int a = Random.Range(3, 5);
-            if (a == 3)
+            int attack_Type = Random.Range(3, 5);
+            if (attack_Type == 3)
             {
                 ani.SetTrigger("Attack_1");
             }
@@ -192,23 +193,23 @@ public class Boss_Controller : MonoBehaviour
             {
                 ani.SetTrigger("Attack_2");
             }
-            player_Con.Add_Dame_Player_Hit_Dame(a, dame_Boss);
+            player_Con.Add_Dame_Player_Hit_Dame(attack_Type, dame_Boss);
         }
     }
 
     /// <summary>
     /// Moves the boss toward the combo's side, kept within the arena the player is kept in.
     /// </summary>
-    private void Knock_Boss(float a)
+    private void Knock_Boss(float distance)
     {
         float x = transform.position.x;
         if (is_Combo_Side)
         {
-            x = x + a;
+            x = x + distance;
         }
         else
         {
-            x = x - a;
+            x = x - distance;
         }
         transform.position = new Vector3(Mathf.Clamp(x, -9.5f, 9.5f), transform.position.y, 0);
     }

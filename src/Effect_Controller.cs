@@ -16,11 +16,11 @@ public class Effect_Controller : MonoBehaviour
     }
 
     /// <summary>
-    /// Places the punch at x, on its own height, facing the way a (the player's x scale) faces.
+    /// Places the punch at x, on its own height, turned by facing (the player's x scale).
     /// </summary>
-    public void Add_Punch_Effect(float x, float a)
+    public void Add_Punch_Effect(float x, float facing)
     {
-        punch_Effect_Ani.transform.localScale = new Vector3(a, 1f, 1f);
+        punch_Effect_Ani.transform.localScale = new Vector3(facing, 1f, 1f);
         Play_Effect(punch_Effect_Ani, new Vector3(x, punch_Effect_Ani.transform.position.y, 0f));
     }
 

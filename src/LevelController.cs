@@ -31,22 +31,22 @@ public class LevelController : MonoBehaviour
         }
     }
 
-    private bool Is_Level_Unlocked(int a)
+    private bool Is_Level_Unlocked(int level)
     {
-        return a == 1 || a <= unlocked_Level;
+        return level == 1 || level <= unlocked_Level;
     }
 
     /// <summary>
     /// Handler of every level button, given its level number: starts the battle. A locked level
     /// does nothing.
     /// </summary>
-    public void Load_Level(int a)
+    public void Load_Level(int level)
     {
-        if (!Is_Level_Unlocked(a))
+        if (!Is_Level_Unlocked(level))
         {
             return;
         }
-        this_Level = a;
+        this_Level = level;
         SceneManager.LoadScene("Game");
     }
 }

@@ -295,8 +295,8 @@ public class PlayerController : MonoBehaviour {
 	/// Must be called before any combo, damage knockback or transformation method, since those read
 	/// boss_Object, boss_Comtroll and boss_Ani without a check.
 	/// </summary>
-	public	void Load_Boss_Tag(GameObject a){
-		boss_Object = a;
+	public	void Load_Boss_Tag(GameObject boss){
+		boss_Object = boss;
 		boss_Comtroll = boss_Object.GetComponent<Boss_Controller> ();
 		boss_Ani = boss_Object.GetComponent<Animator> ();
 	}
@@ -737,7 +737,7 @@ public class PlayerController : MonoBehaviour {
 	/// knock back on a non-lethal hit, unless the player is already hurt or inside a skill. Any
 	/// other type is ignored.
 	/// </summary>
-	public	void Add_Dame_Player_Hit_Dame(int a,int dame){
+	public	void Add_Dame_Player_Hit_Dame(int attack_Type,int dame){
 		// 3 - boss attack 1 ; 4 - boss attack 2
 		//Seft
 		if (gameControll.isLost_Win) {
@@ -752,7 +752,7 @@ public class PlayerController : MonoBehaviour {
 			return;
 		}
 
-		switch (a) {
+		switch (attack_Type) {
 		case 3:
 			current_Player_Health = current_Player_Health - dame;
 			slider_Player_Health.value = current_Player_Health;
@@ -1455,22 +1455,22 @@ public class PlayerController : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The incoming value of a is discarded. Random.Range with int arguments excludes the upper
-	/// bound, so a is 1 or 2. The player appears 1.5 units to one side of the boss and both turn to
-	/// face each other. Which combo clip plays depends on the side and on which half of the arena
-	/// the boss is in.
+	/// The incoming value of side is discarded. Random.Range with int arguments excludes the upper
+	/// bound, so side is 1 or 2. The player appears 1.5 units to one side of the boss and both turn
+	/// to face each other. Which combo clip plays depends on the side and on which half of the
+	/// arena the boss is in.
 	/// </summary>
-	public	void Check_Spect_Combo_Player_Boss(int a=0){
+	public	void Check_Spect_Combo_Player_Boss(int side=0){
 		if (boss_Object.transform.position.x >= 0) {
-			a = Random.Range (1,3);
-			if (a == 1) {
+			side = Random.Range (1,3);
+			if (side == 1) {
 				transform.position = new Vector3(boss_Object.transform.position.x + 1.5f,transform.position.y,0f);
 				transform.localScale = new Vector3 (1f,1f,1f);
 				boss_Object.transform.localScale = new Vector3 (-1f,1f,1f);
 				//
 				ani.SetTrigger ("Combo_1");
 			}
-			if (a == 2) {
+			if (side == 2) {
 				transform.position = new Vector3(boss_Object.transform.position.x - 1.5f,transform.position.y,0f);
 				transform.localScale = new Vector3 (-1f,1f,1f);
 				boss_Object.transform.localScale = new Vector3 (1f,1f,1f);
@@ -1478,15 +1478,15 @@ public class PlayerController : MonoBehaviour {
 				ani.SetTrigger ("Combo_2_1");
 			}
 		}else{
-			a = Random.Range (1,3);
-			if (a == 1) {
+			side = Random.Range (1,3);
+			if (side == 1) {
 				transform.position = new Vector3(boss_Object.transform.position.x + 1.5f,transform.position.y,0f);
 				transform.localScale = new Vector3 (1f,1f,1f);
 				boss_Object.transform.localScale = new Vector3 (-1f,1f,1f);
 				//
 				ani.SetTrigger ("Combo_2_1");
 			}
-			if (a == 2) {
+			if (side == 2) {
 				transform.position = new Vector3(boss_Object.transform.position.x - 1.5f,transform.position.y,0f);
 				transform.localScale = new Vector3 (-1f,1f,1f);
 				boss_Object.transform.localScale = new Vector3 (1f,1f,1f);

@@ -431,9 +431,9 @@ public class Upgrades_Shop : MonoBehaviour {
 		}
 	}
 
-	private void Add_Incre_Ability_Value_Fun(int a)
+	private void Add_Incre_Ability_Value_Fun(int ability)
 	{
-		switch (a) {
+		switch (ability) {
 
 		case 1:
 			increase_Ability_Object [0].SetActive (true);

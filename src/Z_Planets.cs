@@ -60,11 +60,11 @@ public class Z_Planets : MonoBehaviour {
     }
 
     /// <summary>
-    /// Entry point for a strike; a is the force, read as a 0-100 percentage.
+    /// Entry point for a strike; force is read as a 0-100 percentage.
     /// </summary>
-    public void Strike_Planet(float a)
+    public void Strike_Planet(float force)
     {
-        force_Clrack = a;
+        force_Clrack = force;
         Clrack_Piece();
     }
 
@@ -238,10 +238,10 @@ public class Z_Planets : MonoBehaviour {
     }
 
     /// <summary>
-    /// a is the tier from 1 to 4 and b the force shown as a percent. Each call counts one more
+    /// tier is from 1 to 4 and force is shown as a percent. Each call counts one more
     /// destroyed planet.
     /// </summary>
-    private void Next_Planets(int a, float b)
+    private void Next_Planets(int tier, float force)
     {
         // Counter goes up before the payout, so the first planet already counts as 1 and falls in
         // the under-5 band.
@@ -249,7 +249,7 @@ public class Z_Planets : MonoBehaviour {
 
         // Balls rise with the tier and with destroyed-planet count in bands 1-4, 5-9, 10-14,
         // 15-19, 20-29, 30+. For example tier 1 gives 2 up to 8, tier 4 gives 6 up to 20.
-        switch (a)
+        switch (tier)
         {
             case 1:
                 if (planet_Number_Destroy >= 0 && planet_Number_Destroy < 5)
@@ -283,7 +283,7 @@ public class Z_Planets : MonoBehaviour {
                 // The Pow label is only a random display number in a range set by the tier;
                 // Random.Range with ints leaves out the max.
                 pow_Text.text = "" + UnityEngine.Random.Range(21, 31) + " Pow";
-                phantram_Int = (int)b;
+                phantram_Int = (int)force;
                 break;
             //--------------------------------------
             case 2:
@@ -316,7 +316,7 @@ public class Z_Planets : MonoBehaviour {
                 is_phantram_Run = true;
                 phantram_Text.text = "0";
                 pow_Text.text = "" + UnityEngine.Random.Range(31, 40) + " Pow";
-                phantram_Int = (int)b;
+                phantram_Int = (int)force;
                 break;
             //--------------------------------------
             case 3:
@@ -349,7 +349,7 @@ public class Z_Planets : MonoBehaviour {
                 is_phantram_Run = true;
                 phantram_Text.text = "0";
                 pow_Text.text = "" + UnityEngine.Random.Range(42, 51) + " Pow";
-                phantram_Int = (int)b;
+                phantram_Int = (int)force;
                 break;
             //--------------------------------------
             case 4:
@@ -382,7 +382,7 @@ public class Z_Planets : MonoBehaviour {
                 is_phantram_Run = true;
                 phantram_Text.text = "0";
                 pow_Text.text = "" + UnityEngine.Random.Range(53, 68) + " Pow";
-                phantram_Int = (int)b;
+                phantram_Int = (int)force;
                 break;
             //--------------------------------------
             default:

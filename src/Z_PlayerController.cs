@@ -95,12 +95,12 @@ public class Z_PlayerController : MonoBehaviour
     }
 
     /// <summary>
-    /// Pays a balls: this round's count and the saved total, written at once.
+    /// Pays balls: this round's count and the saved total, written at once.
     /// </summary>
-    public void Earn_Ball(int a)
+    public void Earn_Ball(int balls)
     {
-        earn_Ball = earn_Ball + a;
-        Buy_Ball_Text.total_Ball = Buy_Ball_Text.total_Ball + a;
+        earn_Ball = earn_Ball + balls;
+        Buy_Ball_Text.total_Ball = Buy_Ball_Text.total_Ball + balls;
         PlayerPrefs.SetInt("TOTAL_BALL", Buy_Ball_Text.total_Ball);
         PlayerPrefs.Save();
         earn_Ball_Text.text = "+" + earn_Ball;
