@@ -110,7 +110,6 @@ public class Boss_Collider_Check : MonoBehaviour
     private void OnTriggerEnter2D(Collider2D other)
     {
 
-        // Cục 1
         if (other.tag == "Player_Attack_Combo")
         {
             // Combo hits never roll for a shield; they only deal damage while it is down.
@@ -123,7 +122,6 @@ public class Boss_Collider_Check : MonoBehaviour
         }
 
 
-        // Cục 2
         if (other.tag == "Player_Attack")
         {
             if (!is_Shield)
@@ -147,7 +145,6 @@ public class Boss_Collider_Check : MonoBehaviour
             }
         }
 
-        // Cục 3
         if (other.tag == "Player_Attack_4")
         {
             if (!is_Shield)
@@ -169,7 +166,6 @@ public class Boss_Collider_Check : MonoBehaviour
           
         }
 
-        // Cục 4
         if (other.tag == "Player_Skill_1")
         {
             if (!is_Shield)
@@ -188,7 +184,6 @@ public class Boss_Collider_Check : MonoBehaviour
             }
         }
 
-        // Cục 5
         if (other.tag == "Player_Skill_2")
         {
             // Damage is applied before the shield check, so this skill hurts the boss even while
@@ -200,7 +195,6 @@ public class Boss_Collider_Check : MonoBehaviour
             }
         }
 
-        // Cục 6
         if (other.tag == "Player_Skill_3")
         {
             // This skill deals damage in every case. If the shield is up, it also clears it and
