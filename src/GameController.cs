@@ -462,11 +462,11 @@ public class GameController : MonoBehaviour
         switch (currentLevel) {
             //LEVEL 1
             case 1:
-                // The "" + ... + "" wrapping only turns the entry into a string. If the name has
-                // no matching prefab under Resources, the cast yields null and Instantiate throws.
+                // If the name has no matching prefab under Resources, the cast yields null and
+                // Instantiate throws.
                 // Each boss name is shared by about two consecutive levels, with the numbers below
                 // making the second one harder.
-                boss_Parfabs = Resources.Load("" + bossGameObject[0] + "") as GameObject;                
+                boss_Parfabs = Resources.Load(bossGameObject[0]) as GameObject;                
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // The two numbers passed to Add_Ability_Boss rise level by level. The slider is
@@ -485,7 +485,7 @@ public class GameController : MonoBehaviour
                 break;
            //LEVEL 2 
             case 2:
-                boss_Parfabs = Resources.Load("" + bossGameObject[0] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[0]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(500, 20, slider_Boss_Health);
@@ -498,7 +498,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 3   
             case 3:
-                boss_Parfabs = Resources.Load("" + bossGameObject[1] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[1]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(650, 30, slider_Boss_Health);
@@ -511,7 +511,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 4 
             case 4:
-                boss_Parfabs = Resources.Load("" + bossGameObject[1] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[1]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(800, 40, slider_Boss_Health);
@@ -524,7 +524,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 5 
             case 5:
-                boss_Parfabs = Resources.Load("" + bossGameObject[2] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[2]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1000, 50, slider_Boss_Health);
@@ -537,7 +537,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 6 
             case 6:
-                boss_Parfabs = Resources.Load("" + bossGameObject[2] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[2]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1200, 60, slider_Boss_Health);
@@ -550,7 +550,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 7 
             case 7:
-                boss_Parfabs = Resources.Load("" + bossGameObject[3] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[3]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1500, 70, slider_Boss_Health);
@@ -563,7 +563,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 8 
             case 8:
-                boss_Parfabs = Resources.Load("" + bossGameObject[3] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[3]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1800, 80, slider_Boss_Health);
@@ -576,7 +576,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 9 
             case 9:
-                boss_Parfabs = Resources.Load("" + bossGameObject[4] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[4]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2100, 90, slider_Boss_Health);
@@ -589,7 +589,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 10 
             case 10:
-                boss_Parfabs = Resources.Load("" + bossGameObject[4] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[4]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Every tenth level uses larger numbers than the level after it, so levels 10, 20
@@ -607,7 +607,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 11 
             case 11:
-                boss_Parfabs = Resources.Load("" + bossGameObject[5] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[5]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2500, 115, slider_Boss_Health);
@@ -621,7 +621,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 12
             case 12:
-                boss_Parfabs = Resources.Load("" + bossGameObject[5] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[5]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3000, 130, slider_Boss_Health);
@@ -634,7 +634,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 13 
             case 13:
-                boss_Parfabs = Resources.Load("" + bossGameObject[6] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[6]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3500, 145, slider_Boss_Health);
@@ -647,7 +647,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 14
             case 14:
-                boss_Parfabs = Resources.Load("" + bossGameObject[6] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[6]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4100, 160, slider_Boss_Health);
@@ -660,7 +660,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 15 
             case 15:
-                boss_Parfabs = Resources.Load("" + bossGameObject[7] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[7]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4700, 180, slider_Boss_Health);
@@ -673,7 +673,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 16 
             case 16:
-                boss_Parfabs = Resources.Load("" + bossGameObject[7] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[7]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(5300, 200, slider_Boss_Health);
@@ -686,7 +686,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 17 
             case 17:
-                boss_Parfabs = Resources.Load("" + bossGameObject[8] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[8]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(6000, 220, slider_Boss_Health);
@@ -699,7 +699,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 18
             case 18:
-                boss_Parfabs = Resources.Load("" + bossGameObject[8] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[8]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(6700, 240, slider_Boss_Health);
@@ -712,7 +712,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 19 
             case 19:
-                boss_Parfabs = Resources.Load("" + bossGameObject[9] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[9]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(7500, 260, slider_Boss_Health);
@@ -725,7 +725,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 20 
             case 20:
-                boss_Parfabs = Resources.Load("" + bossGameObject[9] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[9]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 9500 and 300, both above level 21's 9000 and 280.
@@ -740,7 +740,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 21 
             case 21:
-                boss_Parfabs = Resources.Load("" + bossGameObject[10] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[10]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(9000, 280, slider_Boss_Health);
@@ -755,7 +755,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 22 
             case 22:
-                boss_Parfabs = Resources.Load("" + bossGameObject[10] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[10]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(10000, 300, slider_Boss_Health);
@@ -768,7 +768,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 23 
             case 23:
-                boss_Parfabs = Resources.Load("" + bossGameObject[11] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[11]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(11000, 325, slider_Boss_Health);
@@ -781,7 +781,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 24 
             case 24:
-                boss_Parfabs = Resources.Load("" + bossGameObject[11] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[11]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(12000, 350, slider_Boss_Health);
@@ -794,7 +794,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 25 
             case 25:
-                boss_Parfabs = Resources.Load("" + bossGameObject[12] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[12]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(13500, 375, slider_Boss_Health);
@@ -807,7 +807,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 26 
             case 26:
-                boss_Parfabs = Resources.Load("" + bossGameObject[12] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[12]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(15000, 400, slider_Boss_Health);
@@ -820,7 +820,7 @@ public class GameController : MonoBehaviour
                 break; 
             //LEVEL 27 
             case 27:
-                boss_Parfabs = Resources.Load("" + bossGameObject[13] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[13]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(17000, 425, slider_Boss_Health);
@@ -833,7 +833,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 28 
             case 28:
-                boss_Parfabs = Resources.Load("" + bossGameObject[13] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[13]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(19000, 450, slider_Boss_Health);
@@ -846,7 +846,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 29 
             case 29:
-                boss_Parfabs = Resources.Load("" + bossGameObject[14] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[14]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(21000, 480, slider_Boss_Health);
@@ -859,7 +859,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 30 
             case 30:
-                boss_Parfabs = Resources.Load("" + bossGameObject[14] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[14]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 25000 and 550, above level 31's 24000 and 500. Bonus 100.
@@ -873,7 +873,7 @@ public class GameController : MonoBehaviour
                 break;
                  //LEVEL 31 
             case 31:
-                boss_Parfabs = Resources.Load("" + bossGameObject[15] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[15]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(24000, 500, slider_Boss_Health);
@@ -887,7 +887,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 32 
             case 32:
-                boss_Parfabs = Resources.Load("" + bossGameObject[15] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[15]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(27000, 550, slider_Boss_Health);
@@ -900,7 +900,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 33 
             case 33:
-                boss_Parfabs = Resources.Load("" + bossGameObject[16] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[16]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(30000, 600, slider_Boss_Health);
@@ -913,7 +913,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 34
             case 34:
-                boss_Parfabs = Resources.Load("" + bossGameObject[16] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[16]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(33000, 650, slider_Boss_Health);
@@ -926,7 +926,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 35 
             case 35:
-                boss_Parfabs = Resources.Load("" + bossGameObject[17] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[17]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(36000, 700, slider_Boss_Health);
@@ -941,7 +941,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 36 
             case 36:
-                boss_Parfabs = Resources.Load("" + bossGameObject[17] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[17]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(39000, 750, slider_Boss_Health);
@@ -954,7 +954,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 37 
             case 37:
-                boss_Parfabs = Resources.Load("" + bossGameObject[18] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[18]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(42000, 800, slider_Boss_Health);
@@ -967,7 +967,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 38 
             case 38:
-                boss_Parfabs = Resources.Load("" + bossGameObject[18] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[18]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(45000, 850, slider_Boss_Health);
@@ -980,7 +980,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 39 
             case 39:
-                boss_Parfabs = Resources.Load("" + bossGameObject[19] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[19]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(48000, 900, slider_Boss_Health);
@@ -993,7 +993,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 40 
             case 40:
-                boss_Parfabs = Resources.Load("" + bossGameObject[19] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[19]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 55000 and 1100, above level 41's 50000 and 1000. Bonus 150.
@@ -1007,7 +1007,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 41 
             case 41:
-                boss_Parfabs = Resources.Load("" + bossGameObject[20] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[20]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(50000, 1000, slider_Boss_Health);
@@ -1021,7 +1021,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 42 
             case 42:
-                boss_Parfabs = Resources.Load("" + bossGameObject[20] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[20]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(55000, 1070, slider_Boss_Health);
@@ -1034,7 +1034,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 43
             case 43:
-                boss_Parfabs = Resources.Load("" + bossGameObject[21] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[21]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(60000, 1140, slider_Boss_Health);
@@ -1047,7 +1047,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 44 
             case 44:
-                boss_Parfabs = Resources.Load("" + bossGameObject[21] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[21]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(65000, 1210, slider_Boss_Health);
@@ -1060,7 +1060,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 45 
             case 45:
-                boss_Parfabs = Resources.Load("" + bossGameObject[22] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[22]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(70000, 1280, slider_Boss_Health);
@@ -1073,7 +1073,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 46
             case 46:
-                boss_Parfabs = Resources.Load("" + bossGameObject[22] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[22]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(75000, 1350, slider_Boss_Health);
@@ -1088,7 +1088,7 @@ public class GameController : MonoBehaviour
             case 47:
                 // Reuses the same boss name as levels 45 and 46, and levels 48 and 49 go back to
                 // names 20 and 21. The names are not strictly in order of level.
-                boss_Parfabs = Resources.Load("" + bossGameObject[22] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[22]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(80000, 1420, slider_Boss_Health);
@@ -1101,7 +1101,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 48 
             case 48:
-                boss_Parfabs = Resources.Load("" + bossGameObject[20] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[20]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(85000, 1490, slider_Boss_Health);
@@ -1114,7 +1114,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 49 
             case 49:
-                boss_Parfabs = Resources.Load("" + bossGameObject[21] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[21]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(90000, 1560, slider_Boss_Health);
@@ -1127,7 +1127,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 50 
             case 50:
-                boss_Parfabs = Resources.Load("" + bossGameObject[23] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[23]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level 50: 100000 and 1700, bonus 200. Experience is 4 * 5 + 50 * 2 =
@@ -1142,7 +1142,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 51 
             case 51:
-                boss_Parfabs = Resources.Load("" + bossGameObject[23] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[23]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(100000, 1600, slider_Boss_Health);
@@ -1158,7 +1158,7 @@ public class GameController : MonoBehaviour
             case 52:
                 // Jumps to name 27 for levels 52 and 53, then names 24 to 26 follow. Name 27 comes
                 // back at level 60.
-                boss_Parfabs = Resources.Load("" + bossGameObject[27] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[27]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(110000, 1700, slider_Boss_Health);
@@ -1171,7 +1171,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 53 
             case 53:
-                boss_Parfabs = Resources.Load("" + bossGameObject[27] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[27]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(120000, 1800, slider_Boss_Health);
@@ -1184,7 +1184,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 54
             case 54:
-                boss_Parfabs = Resources.Load("" + bossGameObject[24] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[24]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(130000, 1900, slider_Boss_Health);
@@ -1197,7 +1197,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 55 
             case 55:
-                boss_Parfabs = Resources.Load("" + bossGameObject[24] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[24]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(140000, 2000, slider_Boss_Health);
@@ -1210,7 +1210,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 56 
             case 56:
-                boss_Parfabs = Resources.Load("" + bossGameObject[25] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[25]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(150000, 2100, slider_Boss_Health);
@@ -1223,7 +1223,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 57 
             case 57:
-                boss_Parfabs = Resources.Load("" + bossGameObject[25] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[25]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(160000, 2200, slider_Boss_Health);
@@ -1236,7 +1236,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 58 
             case 58:
-                boss_Parfabs = Resources.Load("" + bossGameObject[26] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[26]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(170000, 2300, slider_Boss_Health);
@@ -1249,7 +1249,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 59 
             case 59:
-                boss_Parfabs = Resources.Load("" + bossGameObject[26] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[26]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(180000, 2400, slider_Boss_Health);
@@ -1262,7 +1262,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 60 
             case 60:
-                boss_Parfabs = Resources.Load("" + bossGameObject[27] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[27]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 200000 and 2700. Bonus 300.
@@ -1276,7 +1276,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 61 
             case 61:
-                boss_Parfabs = Resources.Load("" + bossGameObject[28] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[28]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(200000, 2500, slider_Boss_Health);
@@ -1290,7 +1290,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 62 
             case 62:
-                boss_Parfabs = Resources.Load("" + bossGameObject[28] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[28]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(212000, 2650, slider_Boss_Health);
@@ -1303,7 +1303,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 63
             case 63:
-                boss_Parfabs = Resources.Load("" + bossGameObject[29] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[29]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(224000, 2800, slider_Boss_Health);
@@ -1316,7 +1316,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 64 
             case 64:
-                boss_Parfabs = Resources.Load("" + bossGameObject[29] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[29]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(236000, 2950, slider_Boss_Health);
@@ -1329,7 +1329,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 65 
             case 65:
-                boss_Parfabs = Resources.Load("" + bossGameObject[29] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[29]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(248000, 3100, slider_Boss_Health);
@@ -1342,7 +1342,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 66 
             case 66:
-                boss_Parfabs = Resources.Load("" + bossGameObject[30] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[30]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(260000, 3250, slider_Boss_Health);
@@ -1356,7 +1356,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 67 
             case 67:
-                boss_Parfabs = Resources.Load("" + bossGameObject[30] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[30]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(272000, 3400, slider_Boss_Health);
@@ -1369,7 +1369,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 68 
             case 68:
-                boss_Parfabs = Resources.Load("" + bossGameObject[31] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[31]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(284000, 3550, slider_Boss_Health);
@@ -1382,7 +1382,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 69 
             case 69:
-                boss_Parfabs = Resources.Load("" + bossGameObject[31] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[31]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(296000, 3700, slider_Boss_Health);
@@ -1395,7 +1395,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 70 
             case 70:
-                boss_Parfabs = Resources.Load("" + bossGameObject[30] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[30]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 310000 and 4000, above level 71's 300000 and 3800. Bonus 400
@@ -1410,7 +1410,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 71 
             case 71:
-                boss_Parfabs = Resources.Load("" + bossGameObject[32] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[32]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(300000, 3800, slider_Boss_Health);
@@ -1424,7 +1424,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 72 
             case 72:
-                boss_Parfabs = Resources.Load("" + bossGameObject[32] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[32]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(315000, 4000, slider_Boss_Health);
@@ -1437,7 +1437,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 73 
             case 73:
-                boss_Parfabs = Resources.Load("" + bossGameObject[33] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[33]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(330000, 4200, slider_Boss_Health);
@@ -1450,7 +1450,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 74 
             case 74:
-                boss_Parfabs = Resources.Load("" + bossGameObject[33] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[33]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(345000, 4400, slider_Boss_Health);
@@ -1463,7 +1463,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 75 
             case 75:
-                boss_Parfabs = Resources.Load("" + bossGameObject[33] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[33]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(360000, 4600, slider_Boss_Health);
@@ -1476,7 +1476,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 76 
             case 76:
-                boss_Parfabs = Resources.Load("" + bossGameObject[34] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[34]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(375000, 4800, slider_Boss_Health);
@@ -1489,7 +1489,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 77 
             case 77:
-                boss_Parfabs = Resources.Load("" + bossGameObject[34] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[34]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(390000, 5000, slider_Boss_Health);
@@ -1502,7 +1502,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 78 
             case 78:
-                boss_Parfabs = Resources.Load("" + bossGameObject[35] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[35]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(405000, 5200, slider_Boss_Health);
@@ -1515,7 +1515,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 79 
             case 79:
-                boss_Parfabs = Resources.Load("" + bossGameObject[35] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[35]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(420000, 5400, slider_Boss_Health);
@@ -1528,7 +1528,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 80 
             case 80:
-                boss_Parfabs = Resources.Load("" + bossGameObject[35] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[35]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 450000 and 6000. Bonus 500. The coin roll is 150 to 179, wider
@@ -1543,7 +1543,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 81 
             case 81:
-                boss_Parfabs = Resources.Load("" + bossGameObject[36] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[36]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(440000, 5500, slider_Boss_Health);
@@ -1557,7 +1557,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 82 
             case 82:
-                boss_Parfabs = Resources.Load("" + bossGameObject[36] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[36]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(460000, 5750, slider_Boss_Health);
@@ -1570,7 +1570,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 83 
             case 83:
-                boss_Parfabs = Resources.Load("" + bossGameObject[37] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[37]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(480000, 6000, slider_Boss_Health);
@@ -1583,7 +1583,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 84
             case 84:
-                boss_Parfabs = Resources.Load("" + bossGameObject[37] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[37]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(500000, 6250, slider_Boss_Health);
@@ -1596,7 +1596,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 85 
             case 85:
-                boss_Parfabs = Resources.Load("" + bossGameObject[38] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[38]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(520000, 6500, slider_Boss_Health);
@@ -1609,7 +1609,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 86 
             case 86:
-                boss_Parfabs = Resources.Load("" + bossGameObject[38] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[38]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(540000, 6750, slider_Boss_Health);
@@ -1622,7 +1622,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 87 
             case 87:
-                boss_Parfabs = Resources.Load("" + bossGameObject[39] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[39]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(560000, 7000, slider_Boss_Health);
@@ -1635,7 +1635,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 88
             case 88:
-                boss_Parfabs = Resources.Load("" + bossGameObject[39] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[39]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(580000, 7250, slider_Boss_Health);
@@ -1648,7 +1648,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 89 
             case 89:
-                boss_Parfabs = Resources.Load("" + bossGameObject[40] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[40]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(600000, 7500, slider_Boss_Health);
@@ -1661,7 +1661,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 90 
             case 90:
-                boss_Parfabs = Resources.Load("" + bossGameObject[40] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[40]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 650000 and 8000. Bonus 600.
@@ -1675,7 +1675,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 91 
             case 91:
-                boss_Parfabs = Resources.Load("" + bossGameObject[41] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[41]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(625000, 7750, slider_Boss_Health);
@@ -1689,7 +1689,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 92 
             case 92:
-                boss_Parfabs = Resources.Load("" + bossGameObject[41] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[41]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(650000, 8000, slider_Boss_Health);
@@ -1702,7 +1702,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 93
             case 93:
-                boss_Parfabs = Resources.Load("" + bossGameObject[42] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[42]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(675000, 8300, slider_Boss_Health);
@@ -1715,7 +1715,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 94 
             case 94:
-                boss_Parfabs = Resources.Load("" + bossGameObject[42] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[42]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(700000, 8600, slider_Boss_Health);
@@ -1728,7 +1728,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 95 
             case 95:
-                boss_Parfabs = Resources.Load("" + bossGameObject[43] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[43]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(725000, 8900, slider_Boss_Health);
@@ -1741,7 +1741,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 96 
             case 96:
-                boss_Parfabs = Resources.Load("" + bossGameObject[43] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[43]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(750000, 9200, slider_Boss_Health);
@@ -1754,7 +1754,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 97 
             case 97:
-                boss_Parfabs = Resources.Load("" + bossGameObject[44] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[44]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(775000, 9500, slider_Boss_Health);
@@ -1767,7 +1767,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 98
             case 98:
-                boss_Parfabs = Resources.Load("" + bossGameObject[44] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[44]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(800000, 9800, slider_Boss_Health);
@@ -1780,7 +1780,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 99 
             case 99:
-                boss_Parfabs = Resources.Load("" + bossGameObject[45] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[45]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(830000, 10000, slider_Boss_Health);
@@ -1793,7 +1793,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 100 
             case 100:
-                boss_Parfabs = Resources.Load("" + bossGameObject[45] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[45]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level 100: 1000000 and 11000, bonus 700. Experience is 7 * 5 + 100 * 2
@@ -1808,7 +1808,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 101 
             case 101:
-                boss_Parfabs = Resources.Load("" + bossGameObject[46] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[46]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(850000, 10000, slider_Boss_Health);
@@ -1822,7 +1822,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 102 
             case 102:
-                boss_Parfabs = Resources.Load("" + bossGameObject[46] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[46]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(880000, 10200, slider_Boss_Health);
@@ -1835,7 +1835,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 103 
             case 103:
-                boss_Parfabs = Resources.Load("" + bossGameObject[47] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[47]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(910000, 10400, slider_Boss_Health);
@@ -1848,7 +1848,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 104
             case 104:
-                boss_Parfabs = Resources.Load("" + bossGameObject[47] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[47]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(940000, 10600, slider_Boss_Health);
@@ -1861,7 +1861,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 105 
             case 105:
-                boss_Parfabs = Resources.Load("" + bossGameObject[47] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[47]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(970000, 10800, slider_Boss_Health);
@@ -1874,7 +1874,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 106 
             case 106:
-                boss_Parfabs = Resources.Load("" + bossGameObject[48] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[48]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1000000, 11000, slider_Boss_Health);
@@ -1887,7 +1887,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 107 
             case 107:
-                boss_Parfabs = Resources.Load("" + bossGameObject[48] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[48]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1030000, 11200, slider_Boss_Health);
@@ -1900,7 +1900,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 108
             case 108:
-                boss_Parfabs = Resources.Load("" + bossGameObject[49] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[49]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1070000, 11400, slider_Boss_Health);
@@ -1913,7 +1913,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 109 
             case 109:
-                boss_Parfabs = Resources.Load("" + bossGameObject[49] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[49]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1100000, 11600, slider_Boss_Health);
@@ -1926,7 +1926,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 110
             case 110:
-                boss_Parfabs = Resources.Load("" + bossGameObject[49] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[49]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 1300000 and 12500. Bonus 800.
@@ -1940,7 +1940,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 111 
             case 111:
-                boss_Parfabs = Resources.Load("" + bossGameObject[50] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[50]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1130000, 12000, slider_Boss_Health);
@@ -1954,7 +1954,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 112 
             case 112:
-                boss_Parfabs = Resources.Load("" + bossGameObject[50] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[50]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1160000, 12200, slider_Boss_Health);
@@ -1967,7 +1967,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 113 
             case 113:
-                boss_Parfabs = Resources.Load("" + bossGameObject[51] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[51]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1190000, 12400, slider_Boss_Health);
@@ -1980,7 +1980,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 114 
             case 114:
-                boss_Parfabs = Resources.Load("" + bossGameObject[51] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[51]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1220000, 12600, slider_Boss_Health);
@@ -1993,7 +1993,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 115 
             case 115:
-                boss_Parfabs = Resources.Load("" + bossGameObject[51] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[51]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1250000, 12800, slider_Boss_Health);
@@ -2006,7 +2006,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 116
             case 116:
-                boss_Parfabs = Resources.Load("" + bossGameObject[52] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[52]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1280000, 13000, slider_Boss_Health);
@@ -2019,7 +2019,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 117 
             case 117:
-                boss_Parfabs = Resources.Load("" + bossGameObject[52] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[52]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1310000, 13200, slider_Boss_Health);
@@ -2032,7 +2032,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 118 
             case 118:
-                boss_Parfabs = Resources.Load("" + bossGameObject[53] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[53]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1340000, 13400, slider_Boss_Health);
@@ -2045,7 +2045,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 119
             case 119:
-                boss_Parfabs = Resources.Load("" + bossGameObject[53] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[53]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1370000, 13600, slider_Boss_Health);
@@ -2058,7 +2058,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 120 
             case 120:
-                boss_Parfabs = Resources.Load("" + bossGameObject[53] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[53]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 1500000 and 15000. Bonus 900.
@@ -2072,7 +2072,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 121 
             case 121:
-                boss_Parfabs = Resources.Load("" + bossGameObject[54] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[54]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1370000, 13800, slider_Boss_Health);
@@ -2086,7 +2086,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 122 
             case 122:
-                boss_Parfabs = Resources.Load("" + bossGameObject[54] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[54]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1400000, 14000, slider_Boss_Health);
@@ -2099,7 +2099,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 123 
             case 123:
-                boss_Parfabs = Resources.Load("" + bossGameObject[54] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[54]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1430000, 14000, slider_Boss_Health);
@@ -2112,7 +2112,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 124
             case 124:
-                boss_Parfabs = Resources.Load("" + bossGameObject[55] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[55]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1460000, 14200, slider_Boss_Health);
@@ -2125,7 +2125,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 125 
             case 125:
-                boss_Parfabs = Resources.Load("" + bossGameObject[55] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[55]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1490000, 14400, slider_Boss_Health);
@@ -2138,7 +2138,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 126 
             case 126:
-                boss_Parfabs = Resources.Load("" + bossGameObject[56] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[56]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1520000, 14600, slider_Boss_Health);
@@ -2151,7 +2151,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 127
             case 127:
-                boss_Parfabs = Resources.Load("" + bossGameObject[56] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[56]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1550000, 14800, slider_Boss_Health);
@@ -2164,7 +2164,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 128 
             case 128:
-                boss_Parfabs = Resources.Load("" + bossGameObject[57] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[57]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1580000, 15000, slider_Boss_Health);
@@ -2177,7 +2177,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 129 
             case 129:
-                boss_Parfabs = Resources.Load("" + bossGameObject[57] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[57]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1610000, 15000, slider_Boss_Health);
@@ -2190,7 +2190,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 130  
             case 130:
-                boss_Parfabs = Resources.Load("" + bossGameObject[57] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[57]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 1800000 and 16000. Bonus 1000.
@@ -2204,7 +2204,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 131 
             case 131:
-                boss_Parfabs = Resources.Load("" + bossGameObject[58] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[58]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1600000, 15000, slider_Boss_Health);
@@ -2218,7 +2218,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 132 
             case 132:
-                boss_Parfabs = Resources.Load("" + bossGameObject[58] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[58]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1650000, 15200, slider_Boss_Health);
@@ -2231,7 +2231,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 133 
             case 133:
-                boss_Parfabs = Resources.Load("" + bossGameObject[58] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[58]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1700000, 15400, slider_Boss_Health);
@@ -2244,7 +2244,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 134
             case 134:
-                boss_Parfabs = Resources.Load("" + bossGameObject[59] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[59]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1750000, 15600, slider_Boss_Health);
@@ -2257,7 +2257,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 135 
             case 135:
-                boss_Parfabs = Resources.Load("" + bossGameObject[59] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[59]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1800000, 15800, slider_Boss_Health);
@@ -2270,7 +2270,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 136 
             case 136:
-                boss_Parfabs = Resources.Load("" + bossGameObject[59] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[59]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1850000, 16000, slider_Boss_Health);
@@ -2283,7 +2283,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 137 
             case 137:
-                boss_Parfabs = Resources.Load("" + bossGameObject[60] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[60]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1900000, 16000, slider_Boss_Health);
@@ -2296,7 +2296,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 138
             case 138:
-                boss_Parfabs = Resources.Load("" + bossGameObject[60] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[60]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(1950000, 16000, slider_Boss_Health);
@@ -2309,7 +2309,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 139 
             case 139:
-                boss_Parfabs = Resources.Load("" + bossGameObject[60] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[60]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2000000, 16000, slider_Boss_Health);
@@ -2322,7 +2322,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 140 
             case 140:
-                boss_Parfabs = Resources.Load("" + bossGameObject[60] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[60]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 2500000 and 18000. Bonus 1200, points 10, DP 115 to 119. The
@@ -2337,7 +2337,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 141 
             case 141:
-                boss_Parfabs = Resources.Load("" + bossGameObject[61] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[61]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2300000, 17000, slider_Boss_Health);
@@ -2351,7 +2351,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 142 
             case 142:
-                boss_Parfabs = Resources.Load("" + bossGameObject[61] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[61]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2450000, 17300, slider_Boss_Health);
@@ -2364,7 +2364,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 143 
             case 143:
-                boss_Parfabs = Resources.Load("" + bossGameObject[62] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[62]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2600000, 17600, slider_Boss_Health);
@@ -2377,7 +2377,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 144
             case 144:
-                boss_Parfabs = Resources.Load("" + bossGameObject[62] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[62]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2750000, 17900, slider_Boss_Health);
@@ -2390,7 +2390,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 145 
             case 145:
-                boss_Parfabs = Resources.Load("" + bossGameObject[63] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[63]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(2900000, 18200, slider_Boss_Health);
@@ -2403,7 +2403,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 146 
             case 146:
-                boss_Parfabs = Resources.Load("" + bossGameObject[63] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[63]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3000000, 18500, slider_Boss_Health);
@@ -2416,7 +2416,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 147 
             case 147:
-                boss_Parfabs = Resources.Load("" + bossGameObject[64] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[64]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3100000, 18800, slider_Boss_Health);
@@ -2429,7 +2429,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 148 
             case 148:
-                boss_Parfabs = Resources.Load("" + bossGameObject[64] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[64]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3200000, 19100, slider_Boss_Health);
@@ -2442,7 +2442,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 149 
             case 149:
-                boss_Parfabs = Resources.Load("" + bossGameObject[65] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[65]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3300000, 19400, slider_Boss_Health);
@@ -2456,7 +2456,7 @@ public class GameController : MonoBehaviour
             //LEVEL 150 
             case 150:
                 // Level 150 uses name 62, the same as levels 143 and 144.
-                boss_Parfabs = Resources.Load("" + bossGameObject[62] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[62]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Milestone level: 3500000 and 20000. Bonus 1400 and points 12. The next level
@@ -2471,7 +2471,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 151 
             case 151:
-                boss_Parfabs = Resources.Load("" + bossGameObject[65] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[65]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3400000, 19700, slider_Boss_Health);
@@ -2485,7 +2485,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 152 
             case 152:
-                boss_Parfabs = Resources.Load("" + bossGameObject[66] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[66]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3550000, 20000, slider_Boss_Health);
@@ -2498,7 +2498,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 153
             case 153:
-                boss_Parfabs = Resources.Load("" + bossGameObject[66] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[66]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3700000, 20400, slider_Boss_Health);
@@ -2511,7 +2511,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 154 
             case 154:
-                boss_Parfabs = Resources.Load("" + bossGameObject[67] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[67]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(3850000, 20800, slider_Boss_Health);
@@ -2524,7 +2524,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 155
             case 155:
-                boss_Parfabs = Resources.Load("" + bossGameObject[67] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[67]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4000000, 21200, slider_Boss_Health);
@@ -2537,7 +2537,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 156 
             case 156:
-                boss_Parfabs = Resources.Load("" + bossGameObject[67] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[67]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4200000, 21600, slider_Boss_Health);
@@ -2550,7 +2550,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 157 
             case 157:
-                boss_Parfabs = Resources.Load("" + bossGameObject[68] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[68]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4400000, 22000, slider_Boss_Health);
@@ -2563,7 +2563,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 158
             case 158:
-                boss_Parfabs = Resources.Load("" + bossGameObject[68] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[68]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4600000, 22400, slider_Boss_Health);
@@ -2576,7 +2576,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 159 
             case 159:
-                boss_Parfabs = Resources.Load("" + bossGameObject[69] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[69]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Ability_Boss(4800000, 22800, slider_Boss_Health);
@@ -2589,7 +2589,7 @@ public class GameController : MonoBehaviour
                 break;
             //LEVEL 160 
             case 160:
-                boss_Parfabs = Resources.Load("" + bossGameObject[69] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[69]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Last listed level: 5500000 and 24000, bonus 1600, points 15, coins 350 to 449,
@@ -2608,7 +2608,7 @@ public class GameController : MonoBehaviour
             // same boss as levels 159 and 160, with its own numbers. Its experience still uses
             // currentLevel, so a large out-of-range level gives a large amount.
             default:
-                boss_Parfabs = Resources.Load("" + bossGameObject[69] + "") as GameObject;
+                boss_Parfabs = Resources.Load(bossGameObject[69]) as GameObject;
                 boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // These two values differ from the level-160 pattern. The rewards match level 1
