@@ -103,8 +103,8 @@ public class Upgrades_Shop : MonoBehaviour {
 	private int score_notice_Text;
 
 	public GameObject fusion_Animator_Object;
-	private int need_level_Fusion_1;
-	private int need_level_Fusion_2;
+	private int level_Fusion_1;
+	private int level_Fusion_2;
 	private int is_Fusion_Unlock;
 	private int need_Dp_To_Fusion;
 	private int need_Balls_To_Fusion;
@@ -2607,14 +2607,14 @@ public class Upgrades_Shop : MonoBehaviour {
 	/// </summary>
 	private void Check_Fusion()
 	{
-		need_level_Fusion_1 = PlayerPrefs.GetInt ("GOKU_LEVEL");
-		need_level_Fusion_2 = PlayerPrefs.GetInt ("VEGITA_LEVEL");
+		level_Fusion_1 = PlayerPrefs.GetInt ("GOKU_LEVEL");
+		level_Fusion_2 = PlayerPrefs.GetInt ("VEGITA_LEVEL");
 		is_Fusion_Unlock = PlayerPrefs.GetInt ("VETO_UNLOCK");
 		need_Dp_To_Fusion = 10000;
 		need_Balls_To_Fusion = 30000;
 		if (is_Fusion_Unlock == 0) {
 			panel_Complete.SetActive (false);
-			if (need_level_Fusion_1 >= 25 && need_level_Fusion_2 >= 25) {
+			if (level_Fusion_1 >= 25 && level_Fusion_2 >= 25) {
 				if (total_DP_Value >= need_Dp_To_Fusion && total_Ball_Value >= need_Balls_To_Fusion) {
 					button_Fusion_Object.SetActive (true);
 					fusion_Button.enabled = true;
